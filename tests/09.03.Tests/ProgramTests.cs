@@ -13,7 +13,7 @@ namespace _09._03.Tests
         // Console.ReadKey needs a terminal, so the built program runs in a pseudo-terminal.
         private static string Run(string input)
         {
-            var start = new ProcessStartInfo("script", new[] { "-qec", "timeout 60 dotnet '" + AppContext.BaseDirectory + "09.03.dll'", "/dev/null" })
+            var start = new ProcessStartInfo("script", new[] { "-qec", "timeout --foreground 60 dotnet '" + AppContext.BaseDirectory + "09.03.dll'", "/dev/null" })
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true
