@@ -21,8 +21,7 @@ namespace _09._03
             string[] B = { "Кулич", "Apple", "watermelon", "Mango", "Grapefruit" };
             Print_mnozh(B);
             var RES = A.Intersect(B);
-            int i = RES.Count();
-            Console.WriteLine(String.Format("Количество совпадений: {0}",i));
+            Console.WriteLine(String.Format("Количество совпадений: {0}",RES.Count()));
             Console.ReadKey();
 
             /* Задание 14
